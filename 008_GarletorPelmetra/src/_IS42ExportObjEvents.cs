@@ -1,0 +1,48 @@
+using System;
+using System.Reflection;
+using System.Runtime.InteropServices;
+
+namespace Garletor.Pelmetra {
+    /// <summary>
+    /// This is dispatch-only, so event sinks are invoked by DispId through IDispatch.
+    /// </summary>
+    [ComVisible(false), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FHidden), Guid("7184D811-85CE-4EF0-A89E-8123AEC9D6EB")]
+    internal interface _IS42ExportObjEvents {
+    }
+
+    internal sealed partial class _IS42ExportObjEvents_EventProvider : _IS42ExportObjEvents_Event, IDisposable {
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+
+        /// <summary>
+        /// Must run before m_ConnectionPoint or m_aEventSinkHelpers is used, because both stay null
+        /// until then.
+        /// </summary>
+        private void Init() {
+            System.Runtime.InteropServices.ComTypes.IConnectionPoint ppCP = null;
+            Guid rclsid = new Guid(new byte[] { 0x0b, 0x0d, 0x5a, 0xd0, 0xce, 0xf6, 0x86, 0x49, 0xa6, 0x2f, 0x87, 0xf7, 0xbd, 0x73, 0x89, 0xb1 });
+            // A failing HRESULT is thrown as an exception, so m_ConnectionPoint is never left set
+            // from a failed lookup.
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref rclsid, out ppCP);
+            this.m_ConnectionPoint = ppCP;
+            this.m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+
+        /// <summary>
+        /// Only the container is stored here, and a non-container object throws
+        /// InvalidCastException.
+        /// </summary>
+        public _IS42ExportObjEvents_EventProvider(object container) {
+            this.m_ConnectionPointContainer =
+                (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container;
+        }
+
+        public void Dispose() {
+            // Runs this instance's finalizer override through reflection, then suppresses it so
+            // cleanup runs only once.
+            typeof(object).GetMethod("Finalize", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(this, null);
+            GC.SuppressFinalize(this);
+        }
+    }     
+}
