@@ -60,5 +60,26 @@ namespace Drarovex.Interop.TMAccess
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void GetParameters(out int pVal1, out int pVal2, out int pVal3, out int pVal4);
+
+        /// <summary>
+        /// The maintenance events of _ITmMaintenanceEvents_Event, raised by the engine.
+        /// </summary>
+        public virtual extern event _ITmMaintenanceEvents_OnProgressExportEventHandler OnProgressExport;
+
+        public virtual extern event _ITmMaintenanceEvents_OnProgressExportExEventHandler OnProgressExportEx;
+
+        public virtual extern event _ITmMaintenanceEvents_OnProgressImportEventHandler OnProgressImport;
+
+        public virtual extern event _ITmMaintenanceEvents_OnProgressImportExEventHandler OnProgressImportEx;
+
+        public virtual extern event _ITmMaintenanceEvents_OnProgressOpenTranslationMemoryEventHandler OnProgressOpenTranslationMemory;
+
+        public virtual extern event _ITmMaintenanceEvents_OnProgressReorganiseEventHandler OnProgressReorganise;
+
+        public virtual extern event _ITmMaintenanceEvents_OnErrorProcessDocumentEventHandler OnErrorProcessDocument;
+
+        public virtual extern event _ITmMaintenanceEvents_OnProgressDeleteEventHandler OnProgressDelete;
+
+        public virtual extern event _ITmMaintenanceEvents_OnProgressCleanFontsEventHandler OnProgressCleanFonts;
     }
 }

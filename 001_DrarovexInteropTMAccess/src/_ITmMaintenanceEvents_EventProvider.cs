@@ -1,4 +1,5 @@
 using System;
+using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Threading;
 
@@ -734,11 +735,12 @@ namespace Drarovex.Interop.TMAccess
 
         /// <summary>
         /// SuppressFinalize follows the explicit Finalize call so the garbage collector does not
-        /// run the same cleanup a second time.
+        /// run the same cleanup a second time. C# does not let code call Finalize by name, so the
+        /// call goes through reflection, which runs this instance's finalizer.
         /// </summary>
         public void Dispose()
         {
-            Finalize();
+            typeof(object).GetMethod("Finalize", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(this, null);
             GC.SuppressFinalize(this);
             return;
         }
