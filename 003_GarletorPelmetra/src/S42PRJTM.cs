@@ -85,6 +85,22 @@ namespace Garletor.Pelmetra {
         [DispId(3)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void CreateProjectTMEx([In()] [MarshalAs(UnmanagedType.BStr)] ref string bstrOptions);
+        
+        public virtual extern event _IS42PRJTMObjEvents_ProgressChangedEventEventHandler ProgressChangedEvent;
+        
+        public virtual extern event _IS42PRJTMObjEvents_StatusTextEventEventHandler StatusTextEvent;
+        
+        public virtual extern event _IS42PRJTMObjEvents_ProgressSetRangeEventEventHandler ProgressSetRangeEvent;
+    }
+    
+    /// <summary>
+    /// The coclass interface: it takes IS42PRJTMObj's Guid, and CoClass lets code write
+    /// new S42PRJTMObj() to create S42PRJTMObjClass.
+    /// </summary>
+    [ComImport()]
+    [Guid("544399A1-8C24-479C-9D0C-E90C5F195120")]
+    [CoClass(typeof(S42PRJTMObjClass))]
+    public interface S42PRJTMObj : IS42PRJTMObj, _IS42PRJTMObjEvents_Event {
     }
     
     [ComImport()]
@@ -136,4 +152,20 @@ namespace Garletor.Pelmetra {
     
     [ComVisible(false)]
     public delegate void _IS42PRJTMObjEvents_ProgressSetRangeEventEventHandler([In()] int nBar, int nMin, int nMax);
+    
+    /// <summary>
+    /// The managed face of _IS42PRJTMObjEvents: the runtime hands an object that sources it to the
+    /// provider named here, which advises a sink for each handler added.
+    /// </summary>
+    [ComEventInterface(typeof(_IS42PRJTMObjEvents), typeof(_IS42PRJTMObjEvents_EventProvider))]
+    [ComVisible(false)]
+    [TypeLibType((short)16)]
+    public interface _IS42PRJTMObjEvents_Event {
+        
+        event _IS42PRJTMObjEvents_ProgressChangedEventEventHandler ProgressChangedEvent;
+        
+        event _IS42PRJTMObjEvents_StatusTextEventEventHandler StatusTextEvent;
+        
+        event _IS42PRJTMObjEvents_ProgressSetRangeEventEventHandler ProgressSetRangeEvent;
+    }
 }

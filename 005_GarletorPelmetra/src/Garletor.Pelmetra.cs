@@ -479,9 +479,10 @@ namespace Garletor.Pelmetra
 
 		public void Dispose()
 		{
-			// Runs the finalization logic directly. SuppressFinalize then keeps the finalizer from
-			// running it a second time.
-			Finalize();
+			// Runs the finalization logic directly, through reflection since C# does not let code
+			// call Finalize by name. SuppressFinalize then keeps the finalizer from running it a
+			// second time.
+			typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(this, null);
 			System.GC.SuppressFinalize(this);
 			return;
 		}

@@ -383,6 +383,16 @@ namespace Garletor.Pelmetra {
     }
     
     /// <summary>
+    /// The coclass interface: it takes IS42WFIObj's Guid, and CoClass lets code write new S42WFIObj()
+    /// to create S42WFIObjClass.
+    /// </summary>
+    [ComImport()]
+    [Guid("F56C119B-6173-4CA6-AA06-92BB75B99A18")]
+    [CoClass(typeof(S42WFIObjClass))]
+    public interface S42WFIObj : IS42WFIObj, _IS42WFIObjEvents_Event {
+    }
+    
+    /// <summary>
     /// Sequential layout with four-byte packing must match the native structure field by field, so
     /// fields must not be reordered and their marshalled sizes must not change.
     /// </summary>

@@ -372,5 +372,17 @@ namespace Garletor.Pelmetra
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(65)]
         public virtual extern void WriteDebugLog([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string bstrLog);
+        
+        public virtual extern event _IS42WFIObjEvents_ProgressChangedEventEventHandler ProgressChangedEvent;
+        
+        public virtual extern event _IS42WFIObjEvents_StatusTextEventEventHandler StatusTextEvent;
+        
+        public virtual extern event _IS42WFIObjEvents_ProgressSetRangeEventEventHandler ProgressSetRangeEvent;
+        
+        public virtual extern event _IS42WFIObjEvents_StartOldFileEventEventHandler StartOldFileEvent;
+        
+        public virtual extern event _IS42WFIObjEvents_StartNewFileEventEventHandler StartNewFileEvent;
+        
+        public virtual extern event _IS42WFIObjEvents_ErrorEventEventHandler ErrorEvent;
     }
 }

@@ -80,6 +80,24 @@ namespace Garletor.Pelmetra
 
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(8)]
 		public virtual extern int ExtractWithOptions([In, MarshalAs(UnmanagedType.BStr)] string bstrProgID, [In, MarshalAs(UnmanagedType.BStr)] string bstrOptions, [MarshalAs(UnmanagedType.BStr), In] string bstrSourceFile, [MarshalAs(UnmanagedType.BStr)] string bstrOTF, [MarshalAs(UnmanagedType.BStr)] string bstrSKL, [MarshalAs(UnmanagedType.BStr)] string bstrEnc, [MarshalAs(UnmanagedType.BStr)] string bstrLC);
+
+		public virtual extern event _IS42FLTObjEvents_ProgressChangedEventEventHandler ProgressChangedEvent;
+
+		public virtual extern event _IS42FLTObjEvents_StatusTextEventEventHandler StatusTextEvent;
+
+		public virtual extern event _IS42FLTObjEvents_ProgressSetRangeEventEventHandler ProgressSetRangeEvent;
+
+		public virtual extern event _IS42FLTObjEvents_ErrorEventEventHandler ErrorEvent;
+	}
+
+	/// <summary>
+	/// The coclass interface: it takes IS42FLTObj's Guid, and CoClass lets code write
+	/// new S42FLTObj() to create S42FLTObjClass.
+	/// </summary>
+	[Guid("75D88215-BEEC-485A-95EB-7052A70F4024"), CoClass(typeof(S42FLTObjClass))]
+	[ComImport]
+	public interface S42FLTObj : IS42FLTObj, _IS42FLTObjEvents_Event
+	{
 	}
 
 	/// <summary>
@@ -118,6 +136,22 @@ namespace Garletor.Pelmetra
 
 	[ComVisible(false)]
 	public delegate void _IS42FLTObjEvents_StatusTextEventEventHandler([In, MarshalAs(UnmanagedType.BStr)] ref string bstrStatus);
+
+	/// <summary>
+	/// The managed face of _IS42FLTObjEvents: the runtime hands an object that sources it to the
+	/// provider named here, which advises a sink for each handler added.
+	/// </summary>
+	[ComEventInterface(typeof(_IS42FLTObjEvents), typeof(_IS42FLTObjEvents_EventProvider)), ComVisible(false), TypeLibType(16)]
+	public interface _IS42FLTObjEvents_Event
+	{
+		event _IS42FLTObjEvents_ProgressChangedEventEventHandler ProgressChangedEvent;
+
+		event _IS42FLTObjEvents_StatusTextEventEventHandler StatusTextEvent;
+
+		event _IS42FLTObjEvents_ProgressSetRangeEventEventHandler ProgressSetRangeEvent;
+
+		event _IS42FLTObjEvents_ErrorEventEventHandler ErrorEvent;
+	}
 
 	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	[ClassInterface(ClassInterfaceType.None)]

@@ -119,6 +119,20 @@ namespace Garletor.Pelmetra
 		public virtual extern int Repair([In] int nTMVal);
 		[DispId(53), MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern int SetAllowDuplicates([In] int nTMVal, int bAllowDuplicates);
+		public virtual extern event _IS42TMOBJEvents_ProgressChangedEventEventHandler ProgressChangedEvent;
+		public virtual extern event _IS42TMOBJEvents_ProgressSetRangeEventEventHandler ProgressSetRangeEvent;
+		public virtual extern event _IS42TMOBJEvents_BeginWaitCursorEventHandler BeginWaitCursor;
+		public virtual extern event _IS42TMOBJEvents_RestoreWaitCursorEventHandler RestoreWaitCursor;
+		public virtual extern event _IS42TMOBJEvents_EndWaitCursorEventHandler EndWaitCursor;
+	}
+
+	/// <summary>
+	/// The coclass interface: it takes IS42TMOBJ's Guid, and CoClass lets code write new S42TMOBJ()
+	/// to create S42TMOBJClass.
+	/// </summary>
+	[ComImport, Guid("CEF8198D-FF41-4265-99DB-54A40F975F89"), CoClass(typeof(S42TMOBJClass))]
+	public interface S42TMOBJ : IS42TMOBJ, _IS42TMOBJEvents_Event
+	{
 	}
 
 	/// <summary>
@@ -167,4 +181,18 @@ namespace Garletor.Pelmetra
 
 	[ComVisible(false)]
 	public delegate void _IS42TMOBJEvents_RestoreWaitCursorEventHandler();
+
+	/// <summary>
+	/// The managed face of _IS42TMOBJEvents: the runtime hands an object that sources it to the
+	/// provider named here, which advises a sink for each handler added.
+	/// </summary>
+	[ComEventInterface(typeof(_IS42TMOBJEvents), typeof(_IS42TMOBJEvents_EventProvider)), ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+	public interface _IS42TMOBJEvents_Event
+	{
+		event _IS42TMOBJEvents_ProgressChangedEventEventHandler ProgressChangedEvent;
+		event _IS42TMOBJEvents_ProgressSetRangeEventEventHandler ProgressSetRangeEvent;
+		event _IS42TMOBJEvents_BeginWaitCursorEventHandler BeginWaitCursor;
+		event _IS42TMOBJEvents_RestoreWaitCursorEventHandler RestoreWaitCursor;
+		event _IS42TMOBJEvents_EndWaitCursorEventHandler EndWaitCursor;
+	}
 }

@@ -334,6 +334,56 @@ namespace Garletor.Pelmetra {
                 System.Threading.Monitor.Exit(this);
             }
         }
+        /// <summary>
+        /// The events of _IS42TMOBJEvents_Event, each handing its add and remove to the add_ and
+        /// remove_ method above. They are implemented explicitly, since an event's own accessors
+        /// would take those methods' names.
+        /// </summary>
+        event _IS42TMOBJEvents_ProgressChangedEventEventHandler _IS42TMOBJEvents_Event.ProgressChangedEvent {
+            add {
+                this.add_ProgressChangedEvent(value);
+            }
+            remove {
+                this.remove_ProgressChangedEvent(value);
+            }
+        }
+        
+        event _IS42TMOBJEvents_ProgressSetRangeEventEventHandler _IS42TMOBJEvents_Event.ProgressSetRangeEvent {
+            add {
+                this.add_ProgressSetRangeEvent(value);
+            }
+            remove {
+                this.remove_ProgressSetRangeEvent(value);
+            }
+        }
+        
+        event _IS42TMOBJEvents_BeginWaitCursorEventHandler _IS42TMOBJEvents_Event.BeginWaitCursor {
+            add {
+                this.add_BeginWaitCursor(value);
+            }
+            remove {
+                this.remove_BeginWaitCursor(value);
+            }
+        }
+        
+        event _IS42TMOBJEvents_RestoreWaitCursorEventHandler _IS42TMOBJEvents_Event.RestoreWaitCursor {
+            add {
+                this.add_RestoreWaitCursor(value);
+            }
+            remove {
+                this.remove_RestoreWaitCursor(value);
+            }
+        }
+        
+        event _IS42TMOBJEvents_EndWaitCursorEventHandler _IS42TMOBJEvents_Event.EndWaitCursor {
+            add {
+                this.add_EndWaitCursor(value);
+            }
+            remove {
+                this.remove_EndWaitCursor(value);
+            }
+        }
+
         #region "IDisposable Interface Implementation"
 
         /// <summary>

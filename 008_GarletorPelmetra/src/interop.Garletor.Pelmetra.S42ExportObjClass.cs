@@ -23,5 +23,12 @@ namespace Garletor.Pelmetra
         public virtual extern void ExportTMX([In] [MarshalAs(UnmanagedType.BStr)] string bstrXML);
         [DispId(4), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void ExportToDrarovexTM([In] [MarshalAs(UnmanagedType.BStr)] string bstrXML);
+        /// <summary>
+        /// The two members of _IS42ExportObj, which S42ExportObj extends, with its DispIds.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(3)]
+        public virtual extern void ExportS42([In, MarshalAs(UnmanagedType.BStr)] string ProjectPath, [In] ref Array FileNames, [In, MarshalAs(UnmanagedType.BStr)] string ExportPath, [In] short StripTags, [In] ref Array TUFilters, [In] ref Array PSFilters, [In, MarshalAs(UnmanagedType.BStr)] string UserName);
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(1)]
+        public virtual extern void ImportS42([In, MarshalAs(UnmanagedType.BStr)] string ProjectPath, [In, MarshalAs(UnmanagedType.BStr)] string ImportPath, [In] short StripTags);
     }
 }
