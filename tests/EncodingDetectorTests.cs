@@ -24,6 +24,10 @@ namespace BackEnd.Tests
             utf16.GetBytes(text).CopyTo(withBom, utf16.GetPreamble().Length);
             Assert.Equal(utf16.WebName, Detect(withBom).WebName);
 
+            var windows1252 = Encoding.GetEncoding(1252);
+            var quoted = "\u201EDas Büro öffnet früh\u201C, sagte er \u2013 \u201Emir gefällt es schön\u201C. Straße, Größe, Übermaß, Ärger über Öl \u2026 Ça coûte 5 \u20AC, déjà vu à la crème brûlée.";
+            Assert.Equal(windows1252.WebName, Detect(windows1252.GetBytes(quoted)).WebName);
+
             Assert.Null(Detect(new byte[0]));
         }
     }

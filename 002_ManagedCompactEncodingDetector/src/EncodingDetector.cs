@@ -22,6 +22,8 @@ namespace ManagedCompactEncodingDetector
         /// </summary>
         public EncodingDetector()
         {
+            // .NET Core knows the Windows code pages only once their provider is registered.
+            Encoding.RegisterProvider(CodePagesEncodingProvider.Instance);
             _compactEncodingDetector = new CompactEncodingDetector.EncodingDetector();
         }
 
