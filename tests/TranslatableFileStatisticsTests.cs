@@ -105,16 +105,17 @@ namespace BackEnd.Tests
         }
 
         [Theory]
-        [InlineData(false, true, 100, 8)]   // included and reported separately
-        [InlineData(false, false, 100, 0)]  // included and merged
-        [InlineData(true, false, 92, 0)]    // excluded
-        public void ToWordCounts_GivesTheFiguresAsNewWordCounts(bool excludeLocked, bool lockedSeparately, int total, int locked)
+        [InlineData(false, true, 100, 10, 8, 8)]   // included and reported separately
+        [InlineData(false, false, 100, 15, 11, 0)] // included and merged
+        [InlineData(true, false, 92, 10, 8, 0)]    // excluded
+        public void ToWordCounts_GivesTheFiguresAsNewWordCounts(
+            bool excludeLocked, bool lockedSeparately, int total, int exact, int inContextExact, int locked)
         {
             var wordCounts = new TranslatableFileStatistics(File(excludeLocked, lockedSeparately)).ToWordCounts(Statistics());
 
             Assert.Equal(total, wordCounts.Total.Words);
-            Assert.Equal(15, wordCounts.Exact.Words);
-            Assert.Equal(11, wordCounts.InContextExact.Words);
+            Assert.Equal(exact, wordCounts.Exact.Words);
+            Assert.Equal(inContextExact, wordCounts.InContextExact.Words);
             Assert.Equal(20, wordCounts.New.Words);
             Assert.Equal(locked, wordCounts.Locked.Words);
             Assert.Equal(new[] { 12, 7 }, wordCounts.Fuzzy.Select(band => band.Words));

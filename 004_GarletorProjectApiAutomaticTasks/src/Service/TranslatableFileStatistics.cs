@@ -41,8 +41,12 @@ namespace Garletor.ProjectApi.AutomaticTasks.TranslateAndAnalyze.Service
 
             var wordCounts = new WordCounts(_translatableFile.Project.AnalysisBands);
             wordCounts.Total.Assign(documentStatistics.Total);
-            wordCounts.Exact.Assign(documentStatistics.DetailedDocumentStatistics?.Where(d => d.TranslationOrigin == "tmExactMatch"));
-            wordCounts.InContextExact.Assign(documentStatistics.DetailedDocumentStatistics?.Where(d => d.TranslationOrigin == "tmContextMatch"));
+            // Locked exact and context matches count here only when they stay merged, as in
+            // UpdataAnalysisStatistics.
+            wordCounts.Exact.Assign(documentStatistics.DetailedDocumentStatistics?.Where(d => d.TranslationOrigin == "tmExactMatch"
+                        && (d.Locked == false || (includeLockedSegments && !reportLockedSegmentsSeparately))));
+            wordCounts.InContextExact.Assign(documentStatistics.DetailedDocumentStatistics?.Where(d => d.TranslationOrigin == "tmContextMatch"
+                        && (d.Locked == false || (includeLockedSegments && !reportLockedSegmentsSeparately))));
             wordCounts.New.Assign(documentStatistics.DetailedDocumentStatistics?.Where(d => d.TranslationOrigin == "new"));
             var lockedData = new Helpers.CountData();
             lockedData.Assign(documentStatistics.DetailedDocumentStatistics?.Where(d => d.Locked == true));
