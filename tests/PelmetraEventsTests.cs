@@ -83,7 +83,7 @@ namespace BackEnd.Tests
         }
 
         [Fact]
-        public void MemoryObjectEvents_ReachHandlers()
+        public void MemoryObjectEvents_ReachHandlersUntilDisposed()
         {
             var engine = new EngineObject(typeof(_IS42TMOBJEvents));
             var events = engine.Events<_IS42TMOBJEvents_Event>();
@@ -99,6 +99,9 @@ namespace BackEnd.Tests
             engine.Raise<_IS42TMOBJEvents>(sink => sink.ProgressChangedEvent(3, 90));
 
             Assert.Equal(new[] { "first 3 50", "second 3 50", "end wait", "second 3 90" }, heard);
+
+            ((IDisposable)events).Dispose();
+            Assert.Empty(engine.Sinks<_IS42TMOBJEvents>());
         }
     }
 }

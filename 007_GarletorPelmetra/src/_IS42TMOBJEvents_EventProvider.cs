@@ -387,10 +387,24 @@ namespace Garletor.Pelmetra {
         #region "IDisposable Interface Implementation"
 
         /// <summary>
-        /// Dispose only suppresses finalization and touches no connection. Sinks are unadvised only
-        /// through the remove_ methods.
+        /// Unadvises every sink still in the list and releases the connection point, then
+        /// suppresses finalization. No exception may leave it.
         /// </summary>
         public void Dispose() {
+            System.Threading.Monitor.Enter(this);
+            try {
+                if ((this.m_ConnectionPoint != null)) {
+                    foreach (_IS42TMOBJEvents_SinkHelper tempSinkHelper in this.m_aEventSinkHelpers) {
+                        this.m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                }
+            }
+            catch (System.Exception) {
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
             GC.SuppressFinalize(this);
         }
         #endregion
