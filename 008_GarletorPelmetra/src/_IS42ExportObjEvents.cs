@@ -21,7 +21,8 @@ namespace Garletor.Pelmetra {
         /// </summary>
         private void Init() {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint ppCP = null;
-            Guid rclsid = new Guid(new byte[] { 0x0b, 0x0d, 0x5a, 0xd0, 0xce, 0xf6, 0x86, 0x49, 0xa6, 0x2f, 0x87, 0xf7, 0xbd, 0x73, 0x89, 0xb1 });
+            // The connection point is keyed by the source interface's own ID.
+            Guid rclsid = typeof(_IS42ExportObjEvents).GUID;
             // A failing HRESULT is thrown as an exception, so m_ConnectionPoint is never left set
             // from a failed lookup.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref rclsid, out ppCP);
