@@ -11,7 +11,7 @@ namespace ManagedCompactEncodingDetector
     {
         /// <summary>
         /// Caps the bytes read at 10,485,760. Because Math.Min takes the smaller of this and the
-        /// stream length, the result always fits in an int before the cast.
+        /// bytes left in the stream, the result always fits in an int before the cast.
         /// </summary>
         private const int MaximumBytesRead = 10 * 1024 * 1024;
 
@@ -35,11 +35,11 @@ namespace ManagedCompactEncodingDetector
         public Encoding Detect(Stream inputStream)
         {
             // read first {MaximumBytesRead} bytes of file
-            var bytesToRead = (int)Math.Min(inputStream.Length, MaximumBytesRead);
-            // A stream shorter than the cap gives a buffer of exactly its length; an empty stream
-            // gives a zero-length buffer.
+            var bytesToRead = (int)Math.Min(inputStream.Length - inputStream.Position, MaximumBytesRead);
+            // A stream with fewer bytes left than the cap gives a buffer of exactly those; an empty
+            // stream gives a zero-length buffer.
             var bytes = new byte[bytesToRead];
-            inputStream.Read(bytes, 0, bytesToRead);
+            inputStream.ReadAtLeast(bytes, bytesToRead, throwOnEndOfStream: false);
 
             return GetSupportedEncoding(_compactEncodingDetector.GetEncoding(bytes));
         }
