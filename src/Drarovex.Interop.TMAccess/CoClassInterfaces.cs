@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 namespace Drarovex.Interop.TMAccess
 {
     /// <summary>
-    /// Coclass interfaces of the classes in TMAccess.cs: each takes its default interface's Guid,
+    /// Coclass interfaces of the classes in CoClasses.cs: each takes its default interface's Guid,
     /// and CoClass lets code write new TmSetup() to create TmSetupClass.
     /// </summary>
     [Guid("BC9309AF-EC88-45AA-AEB1-89D8EB399F35")]

@@ -1,27 +1,41 @@
 using System;
-using System.Runtime.InteropServices;
+using System.Reflection;
 
 namespace Garletor.Pelmetra {
-    internal sealed partial class _IS42ExportObjEvents_EventProvider {
+    internal sealed partial class _IS42ExportObjEvents_EventProvider : _IS42ExportObjEvents_Event, IDisposable {
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+
         /// <summary>
-        /// Unadvises every sink still in the list and releases the connection point. It runs from
-        /// Dispose or from the garbage collector, so no exception may leave it.
+        /// Must run before m_ConnectionPoint or m_aEventSinkHelpers is used, because both stay null
+        /// until then.
         /// </summary>
-        ~_IS42ExportObjEvents_EventProvider() {
-            System.Threading.Monitor.Enter(this);
-            try {
-                if (this.m_ConnectionPoint != null) {
-                    foreach (_IS42ExportObjEvents_SinkHelper helper in this.m_aEventSinkHelpers) {
-                        this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                    }
-                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
-                }
-            }
-            catch (Exception) {
-            }
-            finally {
-                System.Threading.Monitor.Exit(this);
-            }
+        private void Init() {
+            System.Runtime.InteropServices.ComTypes.IConnectionPoint ppCP = null;
+            // The connection point is keyed by the source interface's own ID.
+            Guid rclsid = typeof(_IS42ExportObjEvents).GUID;
+            // A failing HRESULT is thrown as an exception, so m_ConnectionPoint is never left set
+            // from a failed lookup.
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref rclsid, out ppCP);
+            this.m_ConnectionPoint = ppCP;
+            this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
-    }
+
+        /// <summary>
+        /// Only the container is stored here, and a non-container object throws
+        /// InvalidCastException.
+        /// </summary>
+        public _IS42ExportObjEvents_EventProvider(object container) {
+            this.m_ConnectionPointContainer =
+                (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container;
+        }
+
+        public void Dispose() {
+            // Runs this instance's finalizer override through reflection, then suppresses it so
+            // cleanup runs only once.
+            typeof(object).GetMethod("Finalize", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(this, null);
+            GC.SuppressFinalize(this);
+        }
+    }     
 }

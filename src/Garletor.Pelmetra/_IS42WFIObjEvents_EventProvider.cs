@@ -1,112 +1,491 @@
 using System;
+using System.Collections;
 using System.Runtime.InteropServices;
+
+
+#pragma warning disable 108
+
 
 namespace Garletor.Pelmetra
 {
-	internal sealed partial class _IS42WFIObjEvents_EventProvider
+	internal sealed partial class _IS42WFIObjEvents_EventProvider : _IS42WFIObjEvents_Event, IDisposable
 	{
 		/// <summary>
-		/// The events of _IS42WFIObjEvents_Event, each handing its add and remove to the add_ and
-		/// remove_ method in Garletor.Pelmetra.cs. They are implemented explicitly, since an event's
-		/// own accessors would take those methods' names.
+		/// The wrapped object, cast once in the constructor. It is kept after disconnecting so a
+		/// later add can find the connection point again.
 		/// </summary>
-		event _IS42WFIObjEvents_ProgressChangedEventEventHandler _IS42WFIObjEvents_Event.ProgressChangedEvent
-		{
-			add
-			{
-				add_ProgressChangedEvent(value);
-			}
-			remove
-			{
-				remove_ProgressChangedEvent(value);
-			}
-		}
-
-		event _IS42WFIObjEvents_StatusTextEventEventHandler _IS42WFIObjEvents_Event.StatusTextEvent
-		{
-			add
-			{
-				add_StatusTextEvent(value);
-			}
-			remove
-			{
-				remove_StatusTextEvent(value);
-			}
-		}
-
-		event _IS42WFIObjEvents_ProgressSetRangeEventEventHandler _IS42WFIObjEvents_Event.ProgressSetRangeEvent
-		{
-			add
-			{
-				add_ProgressSetRangeEvent(value);
-			}
-			remove
-			{
-				remove_ProgressSetRangeEvent(value);
-			}
-		}
-
-		event _IS42WFIObjEvents_StartOldFileEventEventHandler _IS42WFIObjEvents_Event.StartOldFileEvent
-		{
-			add
-			{
-				add_StartOldFileEvent(value);
-			}
-			remove
-			{
-				remove_StartOldFileEvent(value);
-			}
-		}
-
-		event _IS42WFIObjEvents_StartNewFileEventEventHandler _IS42WFIObjEvents_Event.StartNewFileEvent
-		{
-			add
-			{
-				add_StartNewFileEvent(value);
-			}
-			remove
-			{
-				remove_StartNewFileEvent(value);
-			}
-		}
-
-		event _IS42WFIObjEvents_ErrorEventEventHandler _IS42WFIObjEvents_Event.ErrorEvent
-		{
-			add
-			{
-				add_ErrorEvent(value);
-			}
-			remove
-			{
-				remove_ErrorEvent(value);
-			}
-		}
+		private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+		/// <summary>
+		/// Holds one sink helper per add call, each with its own Advise cookie. It is null whenever
+		/// m_ConnectionPoint is null.
+		/// </summary>
+		private ArrayList m_aEventSinkHelpers;
+		/// <summary>
+		/// Null means not connected. Init sets it on the first add, and a remove sets it back to
+		/// null when the last sink goes.
+		/// </summary>
+		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
 
 		/// <summary>
-		/// Unadvises every sink still in the list and releases the connection point. It runs from
-		/// Dispose or from the garbage collector, so no exception may leave it.
+		/// Looks up the connection point for the event interface and starts an empty sink list. It
+		/// is only called under the lock while m_ConnectionPoint is null.
 		/// </summary>
-		~_IS42WFIObjEvents_EventProvider()
+		private void Init()
 		{
+			System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP;
+			Guid tmp;
+			// These 16 bytes form the interface identifier passed to FindConnectionPoint.
+			tmp = new Guid(new byte[]
+			{
+				81,
+				146,
+				212,
+				15,
+				221,
+				255,
+				230,
+				76,
+				176,
+				148,
+				82,
+				184,
+				238,
+				80,
+				92,
+				131
+			});
+			// If this throws, m_ConnectionPoint stays null and the next add tries Init again.
+			m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out pCP);
+			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) pCP;
+			m_aEventSinkHelpers = new ArrayList();
+		}
+
+		public void add_ProgressChangedEvent(_IS42WFIObjEvents_ProgressChangedEventEventHandler handler)
+		{
+			// Locking on this makes the null check, Init, Advise and the list update one step, so
+			// two first adds cannot both call Init.
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				if (m_ConnectionPoint != null)
+				if (m_ConnectionPoint == null)
 				{
-					foreach (_IS42WFIObjEvents_SinkHelper tmp in m_aEventSinkHelpers)
-					{
-						m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
-					}
-					Marshal.ReleaseComObject(m_ConnectionPoint);
+					Init();
 				}
-			}
-			catch (Exception)
-			{
+				_IS42WFIObjEvents_SinkHelper tmp;
+				tmp = new _IS42WFIObjEvents_SinkHelper();
+				int maxValue;
+				// Each handler gets its own Advise. Adding the same handler twice makes two sinks
+				// with two cookies, and each remove drops only one.
+				m_ConnectionPoint.Advise(tmp, out maxValue);
+				tmp.m_dwCookie = maxValue;
+				tmp.m_ProgressChangedEventDelegate = handler;
+				// Reached only if Advise succeeded, so the list never holds a sink without a
+				// cookie.
+				m_aEventSinkHelpers.Add(tmp);
 			}
 			finally
 			{
 				System.Threading.Monitor.Exit(this);
 			}
 		}
+
+		/// <summary>
+		/// Delegate Equals compares target and method, so a new delegate built from the same method
+		/// and target finds the sink.
+		/// </summary>
+		public void remove_ProgressChangedEvent(_IS42WFIObjEvents_ProgressChangedEventEventHandler handler)
+		{
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+				// Null when nothing is connected, so a remove with no earlier add does nothing.
+				if (m_aEventSinkHelpers != null)
+				{
+					int li_Size;
+					int li_Cookie;
+					li_Size = m_aEventSinkHelpers.Count;
+					li_Cookie = 0;
+					// Sinks created for other events leave this field null and are skipped. Only
+					// the first match is removed.
+					if (li_Cookie < li_Size)
+						do
+						{
+							_IS42WFIObjEvents_SinkHelper tmp;
+							tmp = ((_IS42WFIObjEvents_SinkHelper) m_aEventSinkHelpers[li_Cookie]);
+							if (tmp.m_ProgressChangedEventDelegate != null)
+							{
+								if (tmp.m_ProgressChangedEventDelegate.Equals(handler))
+								{
+									m_aEventSinkHelpers.RemoveAt(li_Cookie);
+									m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+									// li_Size is the count before RemoveAt, so a value of 1 means
+									// the list is now empty. Releasing the connection point and
+									// dropping the list lets the next add run Init again.
+									if (li_Size <= 1)
+									{
+										Marshal.ReleaseComObject(m_ConnectionPoint);
+										m_ConnectionPoint = null;
+										m_aEventSinkHelpers = null;
+									}
+									// Leaving here is required because RemoveAt has shifted the
+									// indexes and li_Size is now stale.
+									break;
+								}
+							}
+							li_Cookie++;
+						} while (li_Cookie < li_Size);
+				}
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
+		}
+
+		/// <summary>
+		/// Same pattern as add_ProgressChangedEvent, storing the status text delegate.
+		/// </summary>
+		public void add_StatusTextEvent(_IS42WFIObjEvents_StatusTextEventEventHandler handler)
+		{
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+				if (m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				_IS42WFIObjEvents_SinkHelper tmp;
+				tmp = new _IS42WFIObjEvents_SinkHelper();
+				int maxValue;
+				m_ConnectionPoint.Advise(tmp, out maxValue);
+				tmp.m_dwCookie = maxValue;
+				tmp.m_StatusTextEventDelegate = handler;
+				m_aEventSinkHelpers.Add(tmp);
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
+		}
+
+		/// <summary>
+		/// Same pattern as remove_ProgressChangedEvent, matching on the status text delegate.
+		/// </summary>
+		public void remove_StatusTextEvent(_IS42WFIObjEvents_StatusTextEventEventHandler handler)
+		{
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+				if (m_aEventSinkHelpers != null)
+				{
+					int li_Size;
+					int li_Cookie;
+					li_Size = m_aEventSinkHelpers.Count;
+					li_Cookie = 0;
+					if (li_Cookie < li_Size)
+						do
+						{
+							_IS42WFIObjEvents_SinkHelper tmp;
+							tmp = ((_IS42WFIObjEvents_SinkHelper) m_aEventSinkHelpers[li_Cookie]);
+							if (tmp.m_StatusTextEventDelegate != null)
+							{
+								if (tmp.m_StatusTextEventDelegate.Equals(handler))
+								{
+									m_aEventSinkHelpers.RemoveAt(li_Cookie);
+									m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+									if (li_Size <= 1)
+									{
+										Marshal.ReleaseComObject(m_ConnectionPoint);
+										m_ConnectionPoint = null;
+										m_aEventSinkHelpers = null;
+									}
+									break;
+								}
+							}
+							li_Cookie++;
+						} while (li_Cookie < li_Size);
+				}
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
+		}
+
+		public void add_ProgressSetRangeEvent(_IS42WFIObjEvents_ProgressSetRangeEventEventHandler handler)
+		{
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+				if (m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				_IS42WFIObjEvents_SinkHelper tmp;
+				tmp = new _IS42WFIObjEvents_SinkHelper();
+				int maxValue;
+				m_ConnectionPoint.Advise(tmp, out maxValue);
+				tmp.m_dwCookie = maxValue;
+				tmp.m_ProgressSetRangeEventDelegate = handler;
+				m_aEventSinkHelpers.Add(tmp);
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
+		}
+
+		public void remove_ProgressSetRangeEvent(_IS42WFIObjEvents_ProgressSetRangeEventEventHandler handler)
+		{
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+				if (m_aEventSinkHelpers != null)
+				{
+					int li_Size;
+					int li_Cookie;
+					li_Size = m_aEventSinkHelpers.Count;
+					li_Cookie = 0;
+					if (li_Cookie < li_Size)
+						do
+						{
+							_IS42WFIObjEvents_SinkHelper tmp;
+							tmp = ((_IS42WFIObjEvents_SinkHelper) m_aEventSinkHelpers[li_Cookie]);
+							if (tmp.m_ProgressSetRangeEventDelegate != null)
+							{
+								if (tmp.m_ProgressSetRangeEventDelegate.Equals(handler))
+								{
+									m_aEventSinkHelpers.RemoveAt(li_Cookie);
+									m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+									if (li_Size <= 1)
+									{
+										Marshal.ReleaseComObject(m_ConnectionPoint);
+										m_ConnectionPoint = null;
+										m_aEventSinkHelpers = null;
+									}
+									break;
+								}
+							}
+							li_Cookie++;
+						} while (li_Cookie < li_Size);
+				}
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
+		}
+
+		public void add_StartOldFileEvent(_IS42WFIObjEvents_StartOldFileEventEventHandler handler)
+		{
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+				if (m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				_IS42WFIObjEvents_SinkHelper tmp;
+				tmp = new _IS42WFIObjEvents_SinkHelper();
+				int maxValue;
+				m_ConnectionPoint.Advise(tmp, out maxValue);
+				tmp.m_dwCookie = maxValue;
+				tmp.m_StartOldFileEventDelegate = handler;
+				m_aEventSinkHelpers.Add(tmp);
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
+		}
+
+		public void remove_StartOldFileEvent(_IS42WFIObjEvents_StartOldFileEventEventHandler handler)
+		{
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+				if (m_aEventSinkHelpers != null)
+				{
+					int li_Size;
+					int li_Cookie;
+					li_Size = m_aEventSinkHelpers.Count;
+					li_Cookie = 0;
+					if (li_Cookie < li_Size)
+						do
+						{
+							_IS42WFIObjEvents_SinkHelper tmp;
+							tmp = ((_IS42WFIObjEvents_SinkHelper) m_aEventSinkHelpers[li_Cookie]);
+							if (tmp.m_StartOldFileEventDelegate != null)
+							{
+								if (tmp.m_StartOldFileEventDelegate.Equals(handler))
+								{
+									m_aEventSinkHelpers.RemoveAt(li_Cookie);
+									m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+									if (li_Size <= 1)
+									{
+										Marshal.ReleaseComObject(m_ConnectionPoint);
+										m_ConnectionPoint = null;
+										m_aEventSinkHelpers = null;
+									}
+									break;
+								}
+							}
+							li_Cookie++;
+						} while (li_Cookie < li_Size);
+				}
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
+		}
+
+		public void add_StartNewFileEvent(_IS42WFIObjEvents_StartNewFileEventEventHandler handler)
+		{
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+				if (m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				_IS42WFIObjEvents_SinkHelper tmp;
+				tmp = new _IS42WFIObjEvents_SinkHelper();
+				int maxValue;
+				m_ConnectionPoint.Advise(tmp, out maxValue);
+				tmp.m_dwCookie = maxValue;
+				tmp.m_StartNewFileEventDelegate = handler;
+				m_aEventSinkHelpers.Add(tmp);
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
+		}
+
+		public void remove_StartNewFileEvent(_IS42WFIObjEvents_StartNewFileEventEventHandler handler)
+		{
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+				if (m_aEventSinkHelpers != null)
+				{
+					int li_Size;
+					int li_Cookie;
+					li_Size = m_aEventSinkHelpers.Count;
+					li_Cookie = 0;
+					if (li_Cookie < li_Size)
+						do
+						{
+							_IS42WFIObjEvents_SinkHelper tmp;
+							tmp = ((_IS42WFIObjEvents_SinkHelper) m_aEventSinkHelpers[li_Cookie]);
+							if (tmp.m_StartNewFileEventDelegate != null)
+							{
+								if (tmp.m_StartNewFileEventDelegate.Equals(handler))
+								{
+									m_aEventSinkHelpers.RemoveAt(li_Cookie);
+									m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+									if (li_Size <= 1)
+									{
+										Marshal.ReleaseComObject(m_ConnectionPoint);
+										m_ConnectionPoint = null;
+										m_aEventSinkHelpers = null;
+									}
+									break;
+								}
+							}
+							li_Cookie++;
+						} while (li_Cookie < li_Size);
+				}
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
+		}
+
+		public void add_ErrorEvent(_IS42WFIObjEvents_ErrorEventEventHandler handler)
+		{
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+				if (m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				_IS42WFIObjEvents_SinkHelper tmp;
+				tmp = new _IS42WFIObjEvents_SinkHelper();
+				int maxValue;
+				m_ConnectionPoint.Advise(tmp, out maxValue);
+				tmp.m_dwCookie = maxValue;
+				tmp.m_ErrorEventDelegate = handler;
+				m_aEventSinkHelpers.Add(tmp);
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
+		}
+
+		public void remove_ErrorEvent(_IS42WFIObjEvents_ErrorEventEventHandler handler)
+		{
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+				if (m_aEventSinkHelpers != null)
+				{
+					int li_Size;
+					int li_Cookie;
+					li_Size = m_aEventSinkHelpers.Count;
+					li_Cookie = 0;
+					if (li_Cookie < li_Size)
+						do
+						{
+							_IS42WFIObjEvents_SinkHelper tmp;
+							tmp = ((_IS42WFIObjEvents_SinkHelper) m_aEventSinkHelpers[li_Cookie]);
+							if (tmp.m_ErrorEventDelegate != null)
+							{
+								if (tmp.m_ErrorEventDelegate.Equals(handler))
+								{
+									m_aEventSinkHelpers.RemoveAt(li_Cookie);
+									m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+									if (li_Size <= 1)
+									{
+										Marshal.ReleaseComObject(m_ConnectionPoint);
+										m_ConnectionPoint = null;
+										m_aEventSinkHelpers = null;
+									}
+									break;
+								}
+							}
+							li_Cookie++;
+						} while (li_Cookie < li_Size);
+				}
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
+		}
+
+		/// <summary>
+		/// The cast throws if the object does not implement IConnectionPointContainer. Connecting
+		/// waits until the first add.
+		/// </summary>
+		public _IS42WFIObjEvents_EventProvider(object TypedObjectToWrap)
+		{
+			m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) TypedObjectToWrap;
+		}
+
+		public void Dispose()
+		{
+			// Runs the finalization logic directly, through reflection since C# does not let code
+			// call Finalize by name. SuppressFinalize then keeps the finalizer from running it a
+			// second time.
+			typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(this, null);
+			System.GC.SuppressFinalize(this);
+			return;
+		}
+
 	}
 }

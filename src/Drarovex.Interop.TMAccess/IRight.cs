@@ -1,0 +1,24 @@
+namespace Drarovex.Interop.TMAccess
+{
+  using System.Runtime.CompilerServices;
+  using System.Runtime.InteropServices;
+
+  /// <summary>
+  /// TypeLibType 4288 differs from the 4304 used by the node and task interfaces; these rights and
+  /// roles interfaces are declared without a base interface.
+  /// </summary>
+  [Guid("483EFB16-FCE2-409d-902B-690FE4F7C59B")]
+  [TypeLibType(4288)]
+  [ComImport]
+  public interface IRight
+  {
+    [DispId(1)]
+    string Id { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+
+    [DispId(2)]
+    string Name { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(2)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+
+    [DispId(3)]
+    string Description { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(3)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+  }
+}

@@ -1,0 +1,27 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace Garletor.Pelmetra {
+    internal sealed partial class _IS42ExportObjEvents_EventProvider {
+        /// <summary>
+        /// Unadvises every sink still in the list and releases the connection point. It runs from
+        /// Dispose or from the garbage collector, so no exception may leave it.
+        /// </summary>
+        ~_IS42ExportObjEvents_EventProvider() {
+            System.Threading.Monitor.Enter(this);
+            try {
+                if (this.m_ConnectionPoint != null) {
+                    foreach (_IS42ExportObjEvents_SinkHelper helper in this.m_aEventSinkHelpers) {
+                        this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                }
+            }
+            catch (Exception) {
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+    }
+}
