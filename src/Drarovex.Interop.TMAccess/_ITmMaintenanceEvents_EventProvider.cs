@@ -32,7 +32,7 @@ namespace Drarovex.Interop.TMAccess
             System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint = null;
             // Interface ID of the outgoing event interface. It has to match the source interface
             // the COM object exposes, or FindConnectionPoint fails.
-            Guid guid = new Guid(new byte[] { 142, 248, 115, 39, 104, 108, 180, 67, 172, 232, 249, 119, 122, 39, 24, 0 });
+            Guid guid = typeof(_ITmMaintenanceEvents).GUID;
             // If this lookup fails, it throws out of add before m_ConnectionPoint is set. The
             // field stays null, so the next add runs Init again.
             m_ConnectionPointContainer.FindConnectionPoint(ref guid, out connectionPoint);

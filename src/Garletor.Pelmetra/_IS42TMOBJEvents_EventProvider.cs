@@ -35,25 +35,8 @@ namespace Garletor.Pelmetra {
         /// </summary>
         private void Init() {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint tempConnectionPoint = null;
-            // FindConnectionPoint is keyed by the interface ID of the outgoing event interface,
-            // built here from its byte form.
-            System.Guid tempGuid = new System.Guid(new byte[] {
-                        131,
-                        245,
-                        69,
-                        109,
-                        39,
-                        180,
-                        166,
-                        64,
-                        163,
-                        223,
-                        246,
-                        155,
-                        140,
-                        208,
-                        112,
-                        54});
+            // FindConnectionPoint is keyed by the interface ID of the outgoing event interface.
+            System.Guid tempGuid = typeof(_IS42TMOBJEvents).GUID;
             this.m_ConnectionPointContainer.FindConnectionPoint(ref tempGuid, out tempConnectionPoint);
             this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tempConnectionPoint));
             // A fresh list is created every time the connection point is looked up again, so the

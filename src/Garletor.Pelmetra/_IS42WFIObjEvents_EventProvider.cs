@@ -33,27 +33,8 @@ namespace Garletor.Pelmetra
 		private void Init()
 		{
 			System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP;
-			Guid tmp;
-			// These 16 bytes form the interface identifier passed to FindConnectionPoint.
-			tmp = new Guid(new byte[]
-			{
-				81,
-				146,
-				212,
-				15,
-				221,
-				255,
-				230,
-				76,
-				176,
-				148,
-				82,
-				184,
-				238,
-				80,
-				92,
-				131
-			});
+			// The interface identifier of the event interface, passed to FindConnectionPoint.
+			Guid tmp = typeof(_IS42WFIObjEvents).GUID;
 			// If this throws, m_ConnectionPoint stays null and the next add tries Init again.
 			m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out pCP);
 			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) pCP;
