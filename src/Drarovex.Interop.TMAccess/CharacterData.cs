@@ -8,7 +8,7 @@ namespace Drarovex.Interop.TMAccess
     /// engine's type library, because calls are dispatched by slot and by DispId, not by name.
     /// </summary>
     [Guid("C683B290-6615-494A-BA54-EC2CBE887DB3")]
-    [TypeLibType(4304)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FHidden)]
     [ComImport]
     public interface CharacterData : Node
     {

@@ -15,7 +15,7 @@ namespace Drarovex.Interop.TMAccess
 		/// DispId -4 is the COM enumerator slot; the custom marshaler converts the returned
 		/// IEnumVARIANT into an IEnumerator, which lets foreach walk the containers.
 		/// </summary>
-		[MethodImpl(MethodImplOptions.InternalCall), DispId(-4), TypeLibFunc((short) 1)] [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(-4), TypeLibFunc(TypeLibFuncFlags.FRestricted)] [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		public virtual extern IEnumerator GetEnumerator();
 	}
 
@@ -26,7 +26,7 @@ namespace Drarovex.Interop.TMAccess
 		/// Same enumerator bridging as the containers class, so descriptors can be walked with
 		/// foreach.
 		/// </summary>
-		[MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1), DispId(-4)] [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+		[MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(-4)] [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		public virtual extern IEnumerator GetEnumerator();
 	}
 
@@ -42,7 +42,7 @@ namespace Drarovex.Interop.TMAccess
 		public virtual extern void Load([In, MarshalAs(UnmanagedType.BStr)] string FileName);
 	}
 
-	[ComImport, Guid("6C49292C-4D29-46A3-B337-90A288C605B1"), ClassInterface(ClassInterfaceType.None), TypeLibType((short) 18)]
+	[ComImport, Guid("6C49292C-4D29-46A3-B337-90A288C605B1"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FCanCreate)]
 	public class TmMaintenanceTaskClass : ITmMaintenanceTask, TmMaintenanceTask, IRunStatus
 	{
 		/// <summary>
@@ -95,7 +95,7 @@ namespace Drarovex.Interop.TMAccess
 		/// Enumerates TmMatch items through the same IEnumVARIANT marshaler; every item comes back
 		/// as an object and must be cast.
 		/// </summary>
-		[MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1), DispId(-4)] [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+		[MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(-4)] [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		public virtual extern IEnumerator GetEnumerator();
 	}
 

@@ -7,7 +7,7 @@ namespace Drarovex.Interop.TMAccess
     /// A comment node in the engine's tree, a CharacterData that adds no members of its own.
     /// </summary>
     [Guid("4DE9BF98-DFA7-4F14-9763-83121EF9855F")]
-    [TypeLibType(4304)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FHidden)]
     [ComImport]
     public interface Comment : CharacterData
     {

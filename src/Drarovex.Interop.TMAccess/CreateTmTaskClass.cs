@@ -9,8 +9,8 @@ namespace Drarovex.Interop.TMAccess
     /// which is why each one is extern with InternalCall.
     /// </summary>
     [Guid("998562FE-413F-42C7-975C-AC541F420FE4")]
-    [ClassInterface((short)0)]
-    [TypeLibType((short)2)]
+    [ClassInterface(ClassInterfaceType.None)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComImport]
     public class CreateTmTaskClass : ICreateTmTask, CreateTmTask, IRunStatus
     {

@@ -10,9 +10,9 @@ namespace Drarovex.Interop.TMAccess
     /// so managed handlers can subscribe through the generated event interface.
     /// </summary>
     [Guid("E000ABCB-3D7A-43B5-A5B4-E642768CDB75")]
-    [ClassInterface((short)0)]
+    [ClassInterface(ClassInterfaceType.None)]
     [ComSourceInterfaces("Drarovex.Interop.TMAccess._ITmMaintenanceEvents\0\0")]
-    [TypeLibType((short)2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComImport]
     public class DeleteTaskClass : IDeleteTask, DeleteTask, _ITmMaintenanceEvents_Event, IRunStatus
     {

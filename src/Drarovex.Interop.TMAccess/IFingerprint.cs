@@ -7,7 +7,7 @@ namespace Drarovex.Interop.TMAccess
     /// COM interface bound by this GUID; members are implemented natively, so member order, DispIds
     /// and marshalling must match the type library exactly or calls land on the wrong slot.
     /// </summary>
-    [Guid("483EFB25-FCE2-409D-902B-690FE4F7C59B"), TypeLibType((short) 0x10c0), ComImport]
+    [Guid("483EFB25-FCE2-409D-902B-690FE4F7C59B"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible), ComImport]
     public interface IFingerprint
     {
         /// <summary>

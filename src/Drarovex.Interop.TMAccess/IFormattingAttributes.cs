@@ -7,7 +7,7 @@ namespace Drarovex.Interop.TMAccess
     /// Extends IAttributesBase, so the base members occupy the first vtable slots; reordering or
     /// inserting members here shifts every call.
     /// </summary>
-    [Guid("E1099BA5-9365-11D5-88E9-00B0D0777F8B"), ComImport, TypeLibType((short) 0x10c0)]
+    [Guid("E1099BA5-9365-11D5-88E9-00B0D0777F8B"), ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible)]
     public interface IFormattingAttributes : IAttributesBase
     {
         /// <summary>

@@ -7,7 +7,7 @@ namespace Drarovex.Interop.TMAccess
     /// TypeLibType 0x10d0 differs from the other interfaces' 0x10c0, so its flags come from a
     /// different type library entry; keep it as generated.
     /// </summary>
-    [Guid("26C2A3E0-980D-11D5-88EF-00B0D0777F8B"), TypeLibType((short) 0x10d0), ComImport]
+    [Guid("26C2A3E0-980D-11D5-88EF-00B0D0777F8B"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FHidden), ComImport]
     public interface IFormattingChange
     {
         [DispId(1)]

@@ -10,7 +10,7 @@ namespace Drarovex.Interop.TMAccess
   /// re-listed with its own DispId because late-bound callers dispatch by these numbers, so they
   /// must match the type library exactly.
   /// </summary>
-  [TypeLibType(4304)]
+  [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FHidden)]
   [Guid("E1099BB1-9365-11d5-88E9-00B0D0777F8B")]
   [ComImport]
   public interface IRawElement : IBodyTextContent

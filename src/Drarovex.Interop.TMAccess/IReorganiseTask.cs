@@ -3,7 +3,7 @@ namespace Drarovex.Interop.TMAccess
   using System.Runtime.CompilerServices;
   using System.Runtime.InteropServices;
 
-  [TypeLibType(4304)]
+  [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FHidden)]
   [Guid("E1FFF239-C3C9-4b61-A725-D93438ABCE9F")]
   [ComImport]
   public interface IReorganiseTask : ITmMaintenanceTask

@@ -4,11 +4,11 @@ namespace Drarovex.Interop.TMAccess
   using System.Runtime.InteropServices;
 
   /// <summary>
-  /// TypeLibType 4288 differs from the 4304 used by the node and task interfaces; these rights and
-  /// roles interfaces are declared without a base interface.
+  /// Unlike the node and task interfaces, these rights and roles interfaces are not FHidden, and
+  /// they are declared without a base interface.
   /// </summary>
   [Guid("483EFB16-FCE2-409d-902B-690FE4F7C59B")]
-  [TypeLibType(4288)]
+  [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible)]
   [ComImport]
   public interface IRight
   {

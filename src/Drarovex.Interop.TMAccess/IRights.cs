@@ -5,7 +5,7 @@ namespace Drarovex.Interop.TMAccess
   using System.Runtime.InteropServices;
 
   [Guid("483EFB17-FCE2-409d-902B-690FE4F7C59B")]
-  [TypeLibType(4288)]
+  [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible)]
   [ComImport]
   public interface IRights : IEnumerable
   {
@@ -23,7 +23,7 @@ namespace Drarovex.Interop.TMAccess
     /// Same DISPID_NEWENUM bridge as in the recognition terms collection; without DispId -4 and the
     /// marshaler, foreach over the rights collection would not reach the component's enumerator.
     /// </summary>
-    [TypeLibFunc(1)]
+    [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
     [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(-4)]
     [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalCookie = "", MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]

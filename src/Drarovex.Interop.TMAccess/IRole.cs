@@ -3,7 +3,7 @@ namespace Drarovex.Interop.TMAccess
   using System.Runtime.CompilerServices;
   using System.Runtime.InteropServices;
 
-  [TypeLibType(4288)]
+  [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible)]
   [Guid("483EFB12-FCE2-409d-902B-690FE4F7C59B")]
   [ComImport]
   public interface IRole

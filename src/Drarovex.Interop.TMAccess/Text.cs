@@ -7,7 +7,7 @@ namespace Drarovex.Interop.TMAccess
 	/// and each DispId must match the component's type library, since calls are bound by vtable
 	/// slot and dispatch id.
 	/// </summary>
-	[ComImport, Guid("E8897F8E-78D6-4B9C-B864-A2252A70FBA8"), TypeLibType((short) 4304)]
+	[ComImport, Guid("E8897F8E-78D6-4B9C-B864-A2252A70FBA8"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FHidden)]
 	public interface Text : CharacterData
 	{
 		[DispId(1)]

@@ -8,7 +8,7 @@ namespace Drarovex.Interop.TMAccess
     /// </summary>
     [ComEventInterface(typeof(_ITmMaintenanceEvents), typeof(_ITmMaintenanceEvents_EventProvider))]
     [ComVisible(false)]
-    [TypeLibType((short)16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface _ITmMaintenanceEvents_Event
     {
         event _ITmMaintenanceEvents_OnProgressExportEventHandler OnProgressExport;

@@ -5,13 +5,13 @@ using System.Runtime.InteropServices;
 namespace Garletor.Pelmetra
 {
     /// <summary>
-    /// TypeLibType 4160 is FDual | FDispatchable, so the server is reached through its vtable as
+    /// The interface is FDual | FDispatchable, so the server is reached through its vtable as
     /// well as by DispId. Because of that, the member order here must match the server's interface
     /// exactly. Moving or inserting a method shifts every later vtable slot and calls the wrong
     /// function.
     /// </summary>
     [ComImport]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [Guid("CEF8198D-FF41-4265-99DB-54A40F975F89")]
     public interface IS42TMOBJ
     {

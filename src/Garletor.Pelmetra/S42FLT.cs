@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 
 namespace Garletor.Pelmetra
 {
-	[TypeLibType(4160), Guid("75D88215-BEEC-485A-95EB-7052A70F4024")]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual), Guid("75D88215-BEEC-485A-95EB-7052A70F4024")]
 	[ComImport]
 	public interface IS42FLTObj
 	{
@@ -49,11 +49,11 @@ namespace Garletor.Pelmetra
 	}
 
 	/// <summary>
-	/// ClassInterface((short)0) is ClassInterfaceType.None, so the class exposes only the
-	/// interfaces it lists; ComSourceInterfaces names the event interface with a double-null
-	/// terminated list, which is the format that attribute expects.
+	/// ClassInterfaceType.None: the class exposes only the interfaces it lists; ComSourceInterfaces
+	/// names the event interface with a double-null terminated list, which is the format that
+	/// attribute expects.
 	/// </summary>
-	[TypeLibType(2), Guid("68FDF831-FB73-448E-8A8A-F3A909DE9BDA"), ClassInterface((short) 0), ComSourceInterfaces("Garletor.Pelmetra._IS42FLTObjEvents\x0000\x0000")]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("68FDF831-FB73-448E-8A8A-F3A909DE9BDA"), ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("Garletor.Pelmetra._IS42FLTObjEvents\x0000\x0000")]
 	[ComImport]
 	public class S42FLTObjClass : IS42FLTObj, S42FLTObj, _IS42FLTObjEvents_Event
 	{
@@ -101,10 +101,10 @@ namespace Garletor.Pelmetra
 	}
 
 	/// <summary>
-	/// InterfaceType(2) is dispatch-only: the native object raises these events through IDispatch
+	/// InterfaceIsIDispatch is dispatch-only: the native object raises these events through IDispatch
 	/// using the DispIds below, so those numbers must not change.
 	/// </summary>
-	[TypeLibType(4096), InterfaceType(2), Guid("F881B99A-7966-4D40-87D6-F919600EBEFF")]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("F881B99A-7966-4D40-87D6-F919600EBEFF")]
 	[ComImport]
 	public interface _IS42FLTObjEvents
 	{
@@ -141,7 +141,7 @@ namespace Garletor.Pelmetra
 	/// The managed face of _IS42FLTObjEvents: the runtime hands an object that sources it to the
 	/// provider named here, which advises a sink for each handler added.
 	/// </summary>
-	[ComEventInterface(typeof(_IS42FLTObjEvents), typeof(_IS42FLTObjEvents_EventProvider)), ComVisible(false), TypeLibType(16)]
+	[ComEventInterface(typeof(_IS42FLTObjEvents), typeof(_IS42FLTObjEvents_EventProvider)), ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
 	public interface _IS42FLTObjEvents_Event
 	{
 		event _IS42FLTObjEvents_ProgressChangedEventEventHandler ProgressChangedEvent;

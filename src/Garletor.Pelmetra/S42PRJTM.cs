@@ -159,7 +159,7 @@ namespace Garletor.Pelmetra {
     /// </summary>
     [ComEventInterface(typeof(_IS42PRJTMObjEvents), typeof(_IS42PRJTMObjEvents_EventProvider))]
     [ComVisible(false)]
-    [TypeLibType((short)16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface _IS42PRJTMObjEvents_Event {
         
         event _IS42PRJTMObjEvents_ProgressChangedEventEventHandler ProgressChangedEvent;

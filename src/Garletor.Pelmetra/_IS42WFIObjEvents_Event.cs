@@ -26,7 +26,7 @@ namespace Garletor.Pelmetra
     /// </summary>
     [ComEventInterface(typeof(_IS42WFIObjEvents), typeof(_IS42WFIObjEvents_EventProvider))]
     [ComVisible(false)]
-    [TypeLibType((short)16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface _IS42WFIObjEvents_Event
     {
 
