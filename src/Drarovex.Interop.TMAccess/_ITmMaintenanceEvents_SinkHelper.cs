@@ -35,99 +35,99 @@ namespace Drarovex.Interop.TMAccess
         /// </summary>
         public int m_dwCookie;
 
-        public void OnProgressExport(int progress)
+        public void OnProgressExport(int Percent)
         {
             if (m_OnProgressExportDelegate != null)
             {
-                m_OnProgressExportDelegate(progress);
+                m_OnProgressExportDelegate(Percent);
                 return;
             }
             return;
         }
 
-        public void OnProgressImport(int progress, int processed, int total)
+        public void OnProgressImport(int ReadTUCount, int AddedTUCount, int UpdatedTUCount)
         {
             if (m_OnProgressImportDelegate != null)
             {
-                m_OnProgressImportDelegate(progress, processed, total);
+                m_OnProgressImportDelegate(ReadTUCount, AddedTUCount, UpdatedTUCount);
                 return;
             }
             return;
         }
 
-        public void OnProgressReorganise(int progress)
+        public void OnProgressReorganise(int TUCount)
         {
             if (m_OnProgressReorganiseDelegate != null)
             {
-                m_OnProgressReorganiseDelegate(progress);
+                m_OnProgressReorganiseDelegate(TUCount);
                 return;
             }
             return;
         }
 
         /// <summary>
-        /// cancel is passed by reference, so a value the handler sets goes back to the COM caller.
-        /// With no handler, it keeps the value the caller passed in.
+        /// CancelTask is passed by reference, so a value the handler sets goes back to the COM
+        /// caller. With no handler, it keeps the value the caller passed in.
         /// </summary>
-        public void OnErrorProcessDocument(string document, string message, int errorCode, ref bool cancel)
+        public void OnErrorProcessDocument(string FileName, string ErrorDescription, int ErrorNumber, ref bool CancelTask)
         {
             if (m_OnErrorProcessDocumentDelegate != null)
             {
-                m_OnErrorProcessDocumentDelegate(document, message, errorCode, ref cancel);
+                m_OnErrorProcessDocumentDelegate(FileName, ErrorDescription, ErrorNumber, ref CancelTask);
                 return;
             }
             return;
         }
 
-        public void OnProgressDelete(int progress, int processed, int deleted, int total)
+        public void OnProgressDelete(int ReadTUCount, int DeletedTUCount, int InvalidTUCount, int Percent)
         {
             if (m_OnProgressDeleteDelegate != null)
             {
-                m_OnProgressDeleteDelegate(progress, processed, deleted, total);
+                m_OnProgressDeleteDelegate(ReadTUCount, DeletedTUCount, InvalidTUCount, Percent);
                 return;
             }
             return;
         }
 
-        public void OnProgressOpenTranslationMemory(string name, string status)
+        public void OnProgressOpenTranslationMemory(string Location, string ProgressDescription)
         {
             if (m_OnProgressOpenTranslationMemoryDelegate != null)
             {
-                m_OnProgressOpenTranslationMemoryDelegate(name, status);
+                m_OnProgressOpenTranslationMemoryDelegate(Location, ProgressDescription);
                 return;
             }
             return;
         }
 
         /// <summary>
-        /// Unlike OnProgressExport, this passes cancel by reference, so the handler can ask for the
-        /// export to stop.
+        /// Unlike OnProgressExport, this passes CancelTask by reference, so the handler can ask for
+        /// the export to stop.
         /// </summary>
-        public void OnProgressExportEx(int progress, ref bool cancel)
+        public void OnProgressExportEx(int Percent, ref bool CancelTask)
         {
             if (m_OnProgressExportExDelegate != null)
             {
-                m_OnProgressExportExDelegate(progress, ref cancel);
+                m_OnProgressExportExDelegate(Percent, ref CancelTask);
                 return;
             }
             return;
         }
 
-        public void OnProgressImportEx(int progress, int processed, int total, ref bool cancel)
+        public void OnProgressImportEx(int ReadTUCount, int AddedTUCount, int UpdatedTUCount, ref bool CancelTask)
         {
             if (m_OnProgressImportExDelegate != null)
             {
-                m_OnProgressImportExDelegate(progress, processed, total, ref cancel);
+                m_OnProgressImportExDelegate(ReadTUCount, AddedTUCount, UpdatedTUCount, ref CancelTask);
                 return;
             }
             return;
         }
 
-        public void OnProgressCleanFonts(int progress, int total, ref bool cancel)
+        public void OnProgressCleanFonts(int Read, int Percent, ref bool CancelTask)
         {
             if (m_OnProgressCleanFontsDelegate != null)
             {
-                m_OnProgressCleanFontsDelegate(progress, total, ref cancel);
+                m_OnProgressCleanFontsDelegate(Read, Percent, ref CancelTask);
                 return;
             }
             return;

@@ -22,31 +22,31 @@ namespace Garletor.Pelmetra {
         /// </summary>
         public int m_dwCookie;
 
-        public void ProgressChangedEvent(int A_1, int A_2) {
+        public void ProgressChangedEvent(int nBar, int nVal) {
             if ((this.m_ProgressChangedEventDelegate != null)) {
-                this.m_ProgressChangedEventDelegate(A_1, A_2);
+                this.m_ProgressChangedEventDelegate(nBar, nVal);
             }
             return;
         }
         
         /// <summary>
-        /// A_1 is passed by ref so a handler can replace the status string. The changed value goes
-        /// back to the component.
+        /// bstrStatus is passed by ref so a handler can replace the status string. The changed value
+        /// goes back to the component.
         /// </summary>
-        public void StatusTextEvent(ref string A_1) {
+        public void StatusTextEvent(ref string bstrStatus) {
             if ((this.m_StatusTextEventDelegate != null)) {
-                this.m_StatusTextEventDelegate(ref A_1);
+                this.m_StatusTextEventDelegate(ref bstrStatus);
             }
             return;
         }
         
         /// <summary>
-        /// A_1 says which bar the range applies to, and the same number appears as the first
+        /// nBar says which bar the range applies to, and the same number appears as the first
         /// argument of ProgressChangedEvent for that bar.
         /// </summary>
-        public void ProgressSetRangeEvent(int A_1, int A_2, int A_3) {
+        public void ProgressSetRangeEvent(int nBar, int nMin, int nMax) {
             if ((this.m_ProgressSetRangeEventDelegate != null)) {
-                this.m_ProgressSetRangeEventDelegate(A_1, A_2, A_3);
+                this.m_ProgressSetRangeEventDelegate(nBar, nMin, nMax);
             }
             return;
         }

@@ -12,13 +12,13 @@ namespace Garletor.Pelmetra {
         /// until then.
         /// </summary>
         private void Init() {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint ppCP = null;
+            System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint = null;
             // The connection point is keyed by the source interface's own ID.
-            Guid rclsid = typeof(_IS42ExportObjEvents).GUID;
+            Guid guid = typeof(_IS42ExportObjEvents).GUID;
             // A failing HRESULT is thrown as an exception, so m_ConnectionPoint is never left set
             // from a failed lookup.
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref rclsid, out ppCP);
-            this.m_ConnectionPoint = ppCP;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out connectionPoint);
+            this.m_ConnectionPoint = connectionPoint;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 

@@ -31,7 +31,7 @@ namespace Garletor.Pelmetra
             this.m_EndWaitCursorDelegate = null;
         }
 
-        public void ProgressChangedEvent(int first, int second)
+        public void ProgressChangedEvent(int nBar, int nVal)
         {
             // A null field means no handler is attached, so the event is dropped rather than
             // throwing.
@@ -39,15 +39,15 @@ namespace Garletor.Pelmetra
             {
                 // Arguments pass through unchanged; their meaning and range come from the
                 // component.
-                this.m_ProgressChangedEventDelegate(first, second);
+                this.m_ProgressChangedEventDelegate(nBar, nVal);
             }
         }
 
-        public void ProgressSetRangeEvent(int first, int second, int third)
+        public void ProgressSetRangeEvent(int nBar, int nMin, int nMax)
         {
             if (this.m_ProgressSetRangeEventDelegate != null)
             {
-                this.m_ProgressSetRangeEventDelegate(first, second, third);
+                this.m_ProgressSetRangeEventDelegate(nBar, nMin, nMax);
             }
         }
 

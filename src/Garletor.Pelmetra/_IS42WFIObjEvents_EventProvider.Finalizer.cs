@@ -16,9 +16,9 @@ namespace Garletor.Pelmetra
 			{
 				if (m_ConnectionPoint != null)
 				{
-					foreach (_IS42WFIObjEvents_SinkHelper tmp in m_aEventSinkHelpers)
+					foreach (_IS42WFIObjEvents_SinkHelper helper in m_aEventSinkHelpers)
 					{
-						m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 					}
 					Marshal.ReleaseComObject(m_ConnectionPoint);
 				}

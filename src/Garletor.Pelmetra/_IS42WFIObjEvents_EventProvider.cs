@@ -32,12 +32,12 @@ namespace Garletor.Pelmetra
 		/// </summary>
 		private void Init()
 		{
-			System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP;
+			System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint;
 			// The interface identifier of the event interface, passed to FindConnectionPoint.
-			Guid tmp = typeof(_IS42WFIObjEvents).GUID;
+			Guid guid = typeof(_IS42WFIObjEvents).GUID;
 			// If this throws, m_ConnectionPoint stays null and the next add tries Init again.
-			m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out pCP);
-			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) pCP;
+			m_ConnectionPointContainer.FindConnectionPoint(ref guid, out connectionPoint);
+			m_ConnectionPoint = connectionPoint;
 			m_aEventSinkHelpers = new ArrayList();
 		}
 
@@ -52,17 +52,16 @@ namespace Garletor.Pelmetra
 				{
 					Init();
 				}
-				_IS42WFIObjEvents_SinkHelper tmp;
-				tmp = new _IS42WFIObjEvents_SinkHelper();
-				int maxValue;
+				_IS42WFIObjEvents_SinkHelper sinkHelper = new _IS42WFIObjEvents_SinkHelper();
+				int cookie;
 				// Each handler gets its own Advise. Adding the same handler twice makes two sinks
 				// with two cookies, and each remove drops only one.
-				m_ConnectionPoint.Advise(tmp, out maxValue);
-				tmp.m_dwCookie = maxValue;
-				tmp.m_ProgressChangedEventDelegate = handler;
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_ProgressChangedEventDelegate = handler;
 				// Reached only if Advise succeeded, so the list never holds a sink without a
 				// cookie.
-				m_aEventSinkHelpers.Add(tmp);
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
@@ -82,39 +81,36 @@ namespace Garletor.Pelmetra
 				// Null when nothing is connected, so a remove with no earlier add does nothing.
 				if (m_aEventSinkHelpers != null)
 				{
-					int li_Size;
-					int li_Cookie;
-					li_Size = m_aEventSinkHelpers.Count;
-					li_Cookie = 0;
+					int count = m_aEventSinkHelpers.Count;
+					int index = 0;
 					// Sinks created for other events leave this field null and are skipped. Only
 					// the first match is removed.
-					if (li_Cookie < li_Size)
+					if (index < count)
 						do
 						{
-							_IS42WFIObjEvents_SinkHelper tmp;
-							tmp = ((_IS42WFIObjEvents_SinkHelper) m_aEventSinkHelpers[li_Cookie]);
-							if (tmp.m_ProgressChangedEventDelegate != null)
+							_IS42WFIObjEvents_SinkHelper helper = (_IS42WFIObjEvents_SinkHelper) m_aEventSinkHelpers[index];
+							if (helper.m_ProgressChangedEventDelegate != null)
 							{
-								if (tmp.m_ProgressChangedEventDelegate.Equals(handler))
+								if (helper.m_ProgressChangedEventDelegate.Equals(handler))
 								{
-									m_aEventSinkHelpers.RemoveAt(li_Cookie);
-									m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
-									// li_Size is the count before RemoveAt, so a value of 1 means
+									m_aEventSinkHelpers.RemoveAt(index);
+									m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+									// count is the size before RemoveAt, so a value of 1 means
 									// the list is now empty. Releasing the connection point and
 									// dropping the list lets the next add run Init again.
-									if (li_Size <= 1)
+									if (count <= 1)
 									{
 										Marshal.ReleaseComObject(m_ConnectionPoint);
 										m_ConnectionPoint = null;
 										m_aEventSinkHelpers = null;
 									}
 									// Leaving here is required because RemoveAt has shifted the
-									// indexes and li_Size is now stale.
+									// indexes and count is now stale.
 									break;
 								}
 							}
-							li_Cookie++;
-						} while (li_Cookie < li_Size);
+							index++;
+						} while (index < count);
 				}
 			}
 			finally
@@ -135,13 +131,12 @@ namespace Garletor.Pelmetra
 				{
 					Init();
 				}
-				_IS42WFIObjEvents_SinkHelper tmp;
-				tmp = new _IS42WFIObjEvents_SinkHelper();
-				int maxValue;
-				m_ConnectionPoint.Advise(tmp, out maxValue);
-				tmp.m_dwCookie = maxValue;
-				tmp.m_StatusTextEventDelegate = handler;
-				m_aEventSinkHelpers.Add(tmp);
+				_IS42WFIObjEvents_SinkHelper sinkHelper = new _IS42WFIObjEvents_SinkHelper();
+				int cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_StatusTextEventDelegate = handler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
@@ -159,22 +154,19 @@ namespace Garletor.Pelmetra
 			{
 				if (m_aEventSinkHelpers != null)
 				{
-					int li_Size;
-					int li_Cookie;
-					li_Size = m_aEventSinkHelpers.Count;
-					li_Cookie = 0;
-					if (li_Cookie < li_Size)
+					int count = m_aEventSinkHelpers.Count;
+					int index = 0;
+					if (index < count)
 						do
 						{
-							_IS42WFIObjEvents_SinkHelper tmp;
-							tmp = ((_IS42WFIObjEvents_SinkHelper) m_aEventSinkHelpers[li_Cookie]);
-							if (tmp.m_StatusTextEventDelegate != null)
+							_IS42WFIObjEvents_SinkHelper helper = (_IS42WFIObjEvents_SinkHelper) m_aEventSinkHelpers[index];
+							if (helper.m_StatusTextEventDelegate != null)
 							{
-								if (tmp.m_StatusTextEventDelegate.Equals(handler))
+								if (helper.m_StatusTextEventDelegate.Equals(handler))
 								{
-									m_aEventSinkHelpers.RemoveAt(li_Cookie);
-									m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
-									if (li_Size <= 1)
+									m_aEventSinkHelpers.RemoveAt(index);
+									m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+									if (count <= 1)
 									{
 										Marshal.ReleaseComObject(m_ConnectionPoint);
 										m_ConnectionPoint = null;
@@ -183,8 +175,8 @@ namespace Garletor.Pelmetra
 									break;
 								}
 							}
-							li_Cookie++;
-						} while (li_Cookie < li_Size);
+							index++;
+						} while (index < count);
 				}
 			}
 			finally
@@ -202,13 +194,12 @@ namespace Garletor.Pelmetra
 				{
 					Init();
 				}
-				_IS42WFIObjEvents_SinkHelper tmp;
-				tmp = new _IS42WFIObjEvents_SinkHelper();
-				int maxValue;
-				m_ConnectionPoint.Advise(tmp, out maxValue);
-				tmp.m_dwCookie = maxValue;
-				tmp.m_ProgressSetRangeEventDelegate = handler;
-				m_aEventSinkHelpers.Add(tmp);
+				_IS42WFIObjEvents_SinkHelper sinkHelper = new _IS42WFIObjEvents_SinkHelper();
+				int cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_ProgressSetRangeEventDelegate = handler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
@@ -223,22 +214,19 @@ namespace Garletor.Pelmetra
 			{
 				if (m_aEventSinkHelpers != null)
 				{
-					int li_Size;
-					int li_Cookie;
-					li_Size = m_aEventSinkHelpers.Count;
-					li_Cookie = 0;
-					if (li_Cookie < li_Size)
+					int count = m_aEventSinkHelpers.Count;
+					int index = 0;
+					if (index < count)
 						do
 						{
-							_IS42WFIObjEvents_SinkHelper tmp;
-							tmp = ((_IS42WFIObjEvents_SinkHelper) m_aEventSinkHelpers[li_Cookie]);
-							if (tmp.m_ProgressSetRangeEventDelegate != null)
+							_IS42WFIObjEvents_SinkHelper helper = (_IS42WFIObjEvents_SinkHelper) m_aEventSinkHelpers[index];
+							if (helper.m_ProgressSetRangeEventDelegate != null)
 							{
-								if (tmp.m_ProgressSetRangeEventDelegate.Equals(handler))
+								if (helper.m_ProgressSetRangeEventDelegate.Equals(handler))
 								{
-									m_aEventSinkHelpers.RemoveAt(li_Cookie);
-									m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
-									if (li_Size <= 1)
+									m_aEventSinkHelpers.RemoveAt(index);
+									m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+									if (count <= 1)
 									{
 										Marshal.ReleaseComObject(m_ConnectionPoint);
 										m_ConnectionPoint = null;
@@ -247,8 +235,8 @@ namespace Garletor.Pelmetra
 									break;
 								}
 							}
-							li_Cookie++;
-						} while (li_Cookie < li_Size);
+							index++;
+						} while (index < count);
 				}
 			}
 			finally
@@ -266,13 +254,12 @@ namespace Garletor.Pelmetra
 				{
 					Init();
 				}
-				_IS42WFIObjEvents_SinkHelper tmp;
-				tmp = new _IS42WFIObjEvents_SinkHelper();
-				int maxValue;
-				m_ConnectionPoint.Advise(tmp, out maxValue);
-				tmp.m_dwCookie = maxValue;
-				tmp.m_StartOldFileEventDelegate = handler;
-				m_aEventSinkHelpers.Add(tmp);
+				_IS42WFIObjEvents_SinkHelper sinkHelper = new _IS42WFIObjEvents_SinkHelper();
+				int cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_StartOldFileEventDelegate = handler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
@@ -287,22 +274,19 @@ namespace Garletor.Pelmetra
 			{
 				if (m_aEventSinkHelpers != null)
 				{
-					int li_Size;
-					int li_Cookie;
-					li_Size = m_aEventSinkHelpers.Count;
-					li_Cookie = 0;
-					if (li_Cookie < li_Size)
+					int count = m_aEventSinkHelpers.Count;
+					int index = 0;
+					if (index < count)
 						do
 						{
-							_IS42WFIObjEvents_SinkHelper tmp;
-							tmp = ((_IS42WFIObjEvents_SinkHelper) m_aEventSinkHelpers[li_Cookie]);
-							if (tmp.m_StartOldFileEventDelegate != null)
+							_IS42WFIObjEvents_SinkHelper helper = (_IS42WFIObjEvents_SinkHelper) m_aEventSinkHelpers[index];
+							if (helper.m_StartOldFileEventDelegate != null)
 							{
-								if (tmp.m_StartOldFileEventDelegate.Equals(handler))
+								if (helper.m_StartOldFileEventDelegate.Equals(handler))
 								{
-									m_aEventSinkHelpers.RemoveAt(li_Cookie);
-									m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
-									if (li_Size <= 1)
+									m_aEventSinkHelpers.RemoveAt(index);
+									m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+									if (count <= 1)
 									{
 										Marshal.ReleaseComObject(m_ConnectionPoint);
 										m_ConnectionPoint = null;
@@ -311,8 +295,8 @@ namespace Garletor.Pelmetra
 									break;
 								}
 							}
-							li_Cookie++;
-						} while (li_Cookie < li_Size);
+							index++;
+						} while (index < count);
 				}
 			}
 			finally
@@ -330,13 +314,12 @@ namespace Garletor.Pelmetra
 				{
 					Init();
 				}
-				_IS42WFIObjEvents_SinkHelper tmp;
-				tmp = new _IS42WFIObjEvents_SinkHelper();
-				int maxValue;
-				m_ConnectionPoint.Advise(tmp, out maxValue);
-				tmp.m_dwCookie = maxValue;
-				tmp.m_StartNewFileEventDelegate = handler;
-				m_aEventSinkHelpers.Add(tmp);
+				_IS42WFIObjEvents_SinkHelper sinkHelper = new _IS42WFIObjEvents_SinkHelper();
+				int cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_StartNewFileEventDelegate = handler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
@@ -351,22 +334,19 @@ namespace Garletor.Pelmetra
 			{
 				if (m_aEventSinkHelpers != null)
 				{
-					int li_Size;
-					int li_Cookie;
-					li_Size = m_aEventSinkHelpers.Count;
-					li_Cookie = 0;
-					if (li_Cookie < li_Size)
+					int count = m_aEventSinkHelpers.Count;
+					int index = 0;
+					if (index < count)
 						do
 						{
-							_IS42WFIObjEvents_SinkHelper tmp;
-							tmp = ((_IS42WFIObjEvents_SinkHelper) m_aEventSinkHelpers[li_Cookie]);
-							if (tmp.m_StartNewFileEventDelegate != null)
+							_IS42WFIObjEvents_SinkHelper helper = (_IS42WFIObjEvents_SinkHelper) m_aEventSinkHelpers[index];
+							if (helper.m_StartNewFileEventDelegate != null)
 							{
-								if (tmp.m_StartNewFileEventDelegate.Equals(handler))
+								if (helper.m_StartNewFileEventDelegate.Equals(handler))
 								{
-									m_aEventSinkHelpers.RemoveAt(li_Cookie);
-									m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
-									if (li_Size <= 1)
+									m_aEventSinkHelpers.RemoveAt(index);
+									m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+									if (count <= 1)
 									{
 										Marshal.ReleaseComObject(m_ConnectionPoint);
 										m_ConnectionPoint = null;
@@ -375,8 +355,8 @@ namespace Garletor.Pelmetra
 									break;
 								}
 							}
-							li_Cookie++;
-						} while (li_Cookie < li_Size);
+							index++;
+						} while (index < count);
 				}
 			}
 			finally
@@ -394,13 +374,12 @@ namespace Garletor.Pelmetra
 				{
 					Init();
 				}
-				_IS42WFIObjEvents_SinkHelper tmp;
-				tmp = new _IS42WFIObjEvents_SinkHelper();
-				int maxValue;
-				m_ConnectionPoint.Advise(tmp, out maxValue);
-				tmp.m_dwCookie = maxValue;
-				tmp.m_ErrorEventDelegate = handler;
-				m_aEventSinkHelpers.Add(tmp);
+				_IS42WFIObjEvents_SinkHelper sinkHelper = new _IS42WFIObjEvents_SinkHelper();
+				int cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_ErrorEventDelegate = handler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
@@ -415,22 +394,19 @@ namespace Garletor.Pelmetra
 			{
 				if (m_aEventSinkHelpers != null)
 				{
-					int li_Size;
-					int li_Cookie;
-					li_Size = m_aEventSinkHelpers.Count;
-					li_Cookie = 0;
-					if (li_Cookie < li_Size)
+					int count = m_aEventSinkHelpers.Count;
+					int index = 0;
+					if (index < count)
 						do
 						{
-							_IS42WFIObjEvents_SinkHelper tmp;
-							tmp = ((_IS42WFIObjEvents_SinkHelper) m_aEventSinkHelpers[li_Cookie]);
-							if (tmp.m_ErrorEventDelegate != null)
+							_IS42WFIObjEvents_SinkHelper helper = (_IS42WFIObjEvents_SinkHelper) m_aEventSinkHelpers[index];
+							if (helper.m_ErrorEventDelegate != null)
 							{
-								if (tmp.m_ErrorEventDelegate.Equals(handler))
+								if (helper.m_ErrorEventDelegate.Equals(handler))
 								{
-									m_aEventSinkHelpers.RemoveAt(li_Cookie);
-									m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
-									if (li_Size <= 1)
+									m_aEventSinkHelpers.RemoveAt(index);
+									m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+									if (count <= 1)
 									{
 										Marshal.ReleaseComObject(m_ConnectionPoint);
 										m_ConnectionPoint = null;
@@ -439,8 +415,8 @@ namespace Garletor.Pelmetra
 									break;
 								}
 							}
-							li_Cookie++;
-						} while (li_Cookie < li_Size);
+							index++;
+						} while (index < count);
 				}
 			}
 			finally

@@ -26,7 +26,7 @@ namespace Garletor.ProjectApi.AutomaticTasks.TranslateAndAnalyze.Service
             {
                 return;
             }
-            UpdataAnalysisStatistics(documentStatistics);
+            UpdateAnalysisStatistics(documentStatistics);
             UpdateConfirmationStatistics(documentStatistics);
         }
 
@@ -42,7 +42,7 @@ namespace Garletor.ProjectApi.AutomaticTasks.TranslateAndAnalyze.Service
             var wordCounts = new WordCounts(_translatableFile.Project.AnalysisBands);
             wordCounts.Total.Assign(documentStatistics.Total);
             // Locked exact and context matches count here only when they stay merged, as in
-            // UpdataAnalysisStatistics.
+            // UpdateAnalysisStatistics.
             wordCounts.Exact.Assign(documentStatistics.DetailedDocumentStatistics?.Where(d => d.TranslationOrigin == "tmExactMatch"
                         && (d.Locked == false || (includeLockedSegments && !reportLockedSegmentsSeparately))));
             wordCounts.InContextExact.Assign(documentStatistics.DetailedDocumentStatistics?.Where(d => d.TranslationOrigin == "tmContextMatch"
@@ -64,7 +64,7 @@ namespace Garletor.ProjectApi.AutomaticTasks.TranslateAndAnalyze.Service
                 wordCounts.Total.Decrement(lockedData);
             }
 
-            // Repetitions stay split here. UpdataAnalysisStatistics merges them into one figure.
+            // Repetitions stay split here. UpdateAnalysisStatistics merges them into one figure.
             wordCounts.InternalRepetitions.Assign(documentStatistics.DocumentRepetitions);
             wordCounts.CrossFileRepetitions.Assign(documentStatistics.CrossDocumentRepetitions);
 
@@ -73,7 +73,7 @@ namespace Garletor.ProjectApi.AutomaticTasks.TranslateAndAnalyze.Service
             return wordCounts;
         }
 
-        private void UpdataAnalysisStatistics(DocumentStatistics documentStatistics)
+        private void UpdateAnalysisStatistics(DocumentStatistics documentStatistics)
         {
             var analysisSettings = _translatableFile.Settings.GetSettingsGroup<AnalysisTaskSettings>();
             var includeLockedSegments = !analysisSettings.ExcludeLockedSegments.Value;
