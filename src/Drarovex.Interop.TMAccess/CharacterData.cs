@@ -1,4 +1,3 @@
-using Drarovex.Interop.TMAccess;
 using System.Runtime.InteropServices;
 
 namespace Drarovex.Interop.TMAccess

@@ -1,4 +1,3 @@
-using Drarovex.Interop.TMAccess;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 

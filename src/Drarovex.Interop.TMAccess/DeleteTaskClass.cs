@@ -1,4 +1,3 @@
-using Drarovex.Interop.TMAccess;
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;

@@ -38,7 +38,6 @@ namespace Drarovex.Interop.TMAccess
             m_ConnectionPointContainer.FindConnectionPoint(ref guid, out connectionPoint);
             m_ConnectionPoint = connectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
-            return;
         }
 
         public event _ITmMaintenanceEvents_OnProgressExportEventHandler OnProgressExport
@@ -730,7 +729,6 @@ namespace Drarovex.Interop.TMAccess
         public _ITmMaintenanceEvents_EventProvider(object connectionPointContainer)
         {
             m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)connectionPointContainer;
-            return;
         }
 
         /// <summary>
@@ -742,7 +740,6 @@ namespace Drarovex.Interop.TMAccess
         {
             typeof(object).GetMethod("Finalize", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(this, null);
             GC.SuppressFinalize(this);
-            return;
         }
     }
 }

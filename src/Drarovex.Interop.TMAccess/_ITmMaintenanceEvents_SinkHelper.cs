@@ -40,9 +40,7 @@ namespace Drarovex.Interop.TMAccess
             if (m_OnProgressExportDelegate != null)
             {
                 m_OnProgressExportDelegate(Percent);
-                return;
             }
-            return;
         }
 
         public void OnProgressImport(int ReadTUCount, int AddedTUCount, int UpdatedTUCount)
@@ -50,9 +48,7 @@ namespace Drarovex.Interop.TMAccess
             if (m_OnProgressImportDelegate != null)
             {
                 m_OnProgressImportDelegate(ReadTUCount, AddedTUCount, UpdatedTUCount);
-                return;
             }
-            return;
         }
 
         public void OnProgressReorganise(int TUCount)
@@ -60,9 +56,7 @@ namespace Drarovex.Interop.TMAccess
             if (m_OnProgressReorganiseDelegate != null)
             {
                 m_OnProgressReorganiseDelegate(TUCount);
-                return;
             }
-            return;
         }
 
         /// <summary>
@@ -74,9 +68,7 @@ namespace Drarovex.Interop.TMAccess
             if (m_OnErrorProcessDocumentDelegate != null)
             {
                 m_OnErrorProcessDocumentDelegate(FileName, ErrorDescription, ErrorNumber, ref CancelTask);
-                return;
             }
-            return;
         }
 
         public void OnProgressDelete(int ReadTUCount, int DeletedTUCount, int InvalidTUCount, int Percent)
@@ -84,9 +76,7 @@ namespace Drarovex.Interop.TMAccess
             if (m_OnProgressDeleteDelegate != null)
             {
                 m_OnProgressDeleteDelegate(ReadTUCount, DeletedTUCount, InvalidTUCount, Percent);
-                return;
             }
-            return;
         }
 
         public void OnProgressOpenTranslationMemory(string Location, string ProgressDescription)
@@ -94,9 +84,7 @@ namespace Drarovex.Interop.TMAccess
             if (m_OnProgressOpenTranslationMemoryDelegate != null)
             {
                 m_OnProgressOpenTranslationMemoryDelegate(Location, ProgressDescription);
-                return;
             }
-            return;
         }
 
         /// <summary>
@@ -108,9 +96,7 @@ namespace Drarovex.Interop.TMAccess
             if (m_OnProgressExportExDelegate != null)
             {
                 m_OnProgressExportExDelegate(Percent, ref CancelTask);
-                return;
             }
-            return;
         }
 
         public void OnProgressImportEx(int ReadTUCount, int AddedTUCount, int UpdatedTUCount, ref bool CancelTask)
@@ -118,9 +104,7 @@ namespace Drarovex.Interop.TMAccess
             if (m_OnProgressImportExDelegate != null)
             {
                 m_OnProgressImportExDelegate(ReadTUCount, AddedTUCount, UpdatedTUCount, ref CancelTask);
-                return;
             }
-            return;
         }
 
         public void OnProgressCleanFonts(int Read, int Percent, ref bool CancelTask)
@@ -128,9 +112,7 @@ namespace Drarovex.Interop.TMAccess
             if (m_OnProgressCleanFontsDelegate != null)
             {
                 m_OnProgressCleanFontsDelegate(Read, Percent, ref CancelTask);
-                return;
             }
-            return;
         }
 
         /// <summary>

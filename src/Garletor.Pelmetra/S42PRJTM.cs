@@ -26,7 +26,6 @@ namespace Garletor.Pelmetra {
             if ((this.m_ProgressChangedEventDelegate != null)) {
                 this.m_ProgressChangedEventDelegate(nBar, nVal);
             }
-            return;
         }
         
         /// <summary>
@@ -37,7 +36,6 @@ namespace Garletor.Pelmetra {
             if ((this.m_StatusTextEventDelegate != null)) {
                 this.m_StatusTextEventDelegate(ref bstrStatus);
             }
-            return;
         }
         
         /// <summary>
@@ -48,7 +46,6 @@ namespace Garletor.Pelmetra {
             if ((this.m_ProgressSetRangeEventDelegate != null)) {
                 this.m_ProgressSetRangeEventDelegate(nBar, nMin, nMax);
             }
-            return;
         }
         
         /// <summary>

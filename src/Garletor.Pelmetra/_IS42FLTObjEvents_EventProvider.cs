@@ -33,7 +33,6 @@ namespace Garletor.Pelmetra
             m_ConnectionPointContainer.FindConnectionPoint(ref guid, out connectionPoint);
             m_ConnectionPoint = connectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
-            return;
         }
 
         public event _IS42FLTObjEvents_ProgressChangedEventEventHandler ProgressChangedEvent
@@ -315,7 +314,6 @@ namespace Garletor.Pelmetra
         public _IS42FLTObjEvents_EventProvider(object connectionPointContainer)
         {
             m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)connectionPointContainer;
-            return;
         }
 
         /// <summary>
@@ -326,7 +324,6 @@ namespace Garletor.Pelmetra
         {
             typeof(object).GetMethod("Finalize", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(this, null);
             GC.SuppressFinalize(this);
-            return;
         }
 
         /// <summary>

@@ -1,5 +1,3 @@
-#pragma warning disable 108
-
 namespace Garletor.Pelmetra {
     using System;
     using System.Runtime.InteropServices;
@@ -38,7 +36,7 @@ namespace Garletor.Pelmetra {
             // FindConnectionPoint is keyed by the interface ID of the outgoing event interface.
             System.Guid tempGuid = typeof(_IS42TMOBJEvents).GUID;
             this.m_ConnectionPointContainer.FindConnectionPoint(ref tempGuid, out tempConnectionPoint);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tempConnectionPoint));
+            this.m_ConnectionPoint = tempConnectionPoint;
             // A fresh list is created every time the connection point is looked up again, so the
             // old sink helpers never mix with new ones.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -95,7 +93,7 @@ namespace Garletor.Pelmetra {
                             // the connection point is released.
                             if ((tempCount == 1)) {
                                 // The connection point is no longer needed.
-                                Marshal.ReleaseComObject((System.Runtime.InteropServices.ComTypes.IConnectionPoint) this.m_ConnectionPoint);
+                                Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                 this.m_ConnectionPoint = null;
                                 this.m_aEventSinkHelpers = null;
                             }
@@ -148,7 +146,7 @@ namespace Garletor.Pelmetra {
                             this.m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
                             if ((tempCount == 1)) {
                                 // The connection point is no longer needed.
-                                Marshal.ReleaseComObject((System.Runtime.InteropServices.ComTypes.IConnectionPoint) this.m_ConnectionPoint);
+                                Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                 this.m_ConnectionPoint = null;
                                 this.m_aEventSinkHelpers = null;
                             }
@@ -200,7 +198,7 @@ namespace Garletor.Pelmetra {
                             this.m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
                             if ((tempCount == 1)) {
                                 // The connection point is no longer needed.
-                                Marshal.ReleaseComObject((System.Runtime.InteropServices.ComTypes.IConnectionPoint) this.m_ConnectionPoint);
+                                Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                 this.m_ConnectionPoint = null;
                                 this.m_aEventSinkHelpers = null;
                             }
@@ -252,7 +250,7 @@ namespace Garletor.Pelmetra {
                             this.m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
                             if ((tempCount == 1)) {
                                 // The connection point is no longer needed.
-                                Marshal.ReleaseComObject((System.Runtime.InteropServices.ComTypes.IConnectionPoint) this.m_ConnectionPoint);
+                                Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                 this.m_ConnectionPoint = null;
                                 this.m_aEventSinkHelpers = null;
                             }
@@ -304,7 +302,7 @@ namespace Garletor.Pelmetra {
                             this.m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
                             if ((tempCount == 1)) {
                                 // The connection point is no longer needed.
-                                Marshal.ReleaseComObject((System.Runtime.InteropServices.ComTypes.IConnectionPoint) this.m_ConnectionPoint);
+                                Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                 this.m_ConnectionPoint = null;
                                 this.m_aEventSinkHelpers = null;
                             }
@@ -393,4 +391,3 @@ namespace Garletor.Pelmetra {
         #endregion
     }
 }
-#pragma warning restore 108

@@ -2,10 +2,6 @@ using System;
 using System.Collections;
 using System.Runtime.InteropServices;
 
-
-#pragma warning disable 108
-
-
 namespace Garletor.Pelmetra
 {
 	internal sealed partial class _IS42WFIObjEvents_EventProvider : _IS42WFIObjEvents_Event, IDisposable
@@ -441,7 +437,6 @@ namespace Garletor.Pelmetra
 			// second time.
 			typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(this, null);
 			System.GC.SuppressFinalize(this);
-			return;
 		}
 
 	}
