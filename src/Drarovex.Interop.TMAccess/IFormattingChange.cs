@@ -4,8 +4,8 @@ namespace Drarovex.Interop.TMAccess
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// TypeLibType 0x10d0 differs from the other interfaces' 0x10c0, so its flags come from a
-    /// different type library entry; keep it as generated.
+    /// Unlike IFormattingAttributes and IFingerprint, this interface is also FHidden, so its flags
+    /// come from a different type library entry; keep them as generated.
     /// </summary>
     [Guid("26C2A3E0-980D-11D5-88EF-00B0D0777F8B"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FHidden), ComImport]
     public interface IFormattingChange

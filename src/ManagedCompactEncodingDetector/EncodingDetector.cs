@@ -18,7 +18,7 @@ namespace ManagedCompactEncodingDetector
         private readonly CompactEncodingDetector.EncodingDetector _compactEncodingDetector;
 
         /// <summary>
-        /// Creates a new instance of the the EncodingDetector.
+        /// Creates a new instance of the EncodingDetector.
         /// </summary>
         public EncodingDetector()
         {
