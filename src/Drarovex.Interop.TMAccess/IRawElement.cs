@@ -1,9 +1,7 @@
 namespace Drarovex.Interop.TMAccess
 {
-  using System;
   using System.Runtime.CompilerServices;
   using System.Runtime.InteropServices;
-  using System.Collections;
 
   /// <summary>
   /// COM import of a raw node; the interface inherits IBodyTextContent, and every member here is
